@@ -20,7 +20,9 @@ namespace PABCSystem
 		public static void Write(params object[] values)
 		{
 			foreach (object value in values)
+			{
 				Console.Write(value);
+			}
 		}
 
 		public static void Writeln(params object[] values)
@@ -33,7 +35,9 @@ namespace PABCSystem
 		{
 			int c = Console.In.Read();
 			if (c < 0)
+			{
 				throw new System.IO.EndOfStreamException("Read past end of input");
+			}
 			return c;
 		}
 
@@ -41,10 +45,14 @@ namespace PABCSystem
 		{
 			int c = Next();
 			while (char.IsWhiteSpace((char)c))
+			{
 				c = Next();
+			}
 			string text = ((char)c).ToString();
 			while (Console.In.Peek() >= 0 && !char.IsWhiteSpace((char)Console.In.Peek()))
+			{
 				text += (char)Next();
+			}
 			value = int.Parse(text);
 		}
 
