@@ -22,9 +22,10 @@ public class ProgramTests
 	[Fact]
 	public void ImproperFractionBecomesMixedNumber()
 	{
-		string output = Run("2\n11\n4\n2\n5\n5\n3\n");
+		string output = Run("2\n11\n4\n2\n5\n5\n2\n5\n0\n3\n");
 		Assert.Contains("Ответ: Целое - 2, Числитель - 3, Знаменатель - 4", output);
 		Assert.Contains("Ответ: 1\n", output.Replace("\r", ""));
+		Assert.Contains("Error 2 (Division by zero)", output);
 	}
 
 	[Fact]

@@ -60,6 +60,12 @@ namespace calc_drob
 				return;
 			}
 
+			if (denominator == 0)
+			{
+				Write("Error 2 (Division by zero)");
+				return;
+			}
+
 			int u = numerator / denominator;
 			int v = numerator % denominator;
 			Write("Ответ: Целое - ", u, ", Числитель - ", v, ", Знаменатель - ", denominator);
