@@ -66,9 +66,9 @@ namespace calc_drob
 				return;
 			}
 
-			int u = numerator / denominator;
-			int v = numerator % denominator;
-			Write("Ответ: Целое - ", u, ", Числитель - ", v, ", Знаменатель - ", denominator);
+			int whole = numerator / denominator;
+			int remainder = numerator % denominator;
+			Write("Ответ: Целое - ", whole, ", Числитель - ", remainder, ", Знаменатель - ", denominator);
 		}
 
 		public static void RunMenu()
